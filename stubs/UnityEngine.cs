@@ -26,7 +26,7 @@ namespace UnityEngine
 		static public void Frame ()
 		{
 			foreach (var c in toStart)
-				c.GetType().GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(c, null);
+				c.GetType().GetMethod("Start", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(c, null);
 			toStart.Clear();
 		}
 	}
